@@ -30,7 +30,7 @@ namespace FreeAbility
         {
             /// 为什么放到Initialize方法而不是构造函数的原因：
             //  由于Mod加载方式的特质，在构造函数调用相关方法会导致在获取游戏程序集时获取出错
-            Harmony.CreateAndPatchAll(typeof(FreeAbility));
+            new Harmony("FreeAbility").CreateClassProcessor(typeof(FreeAbility)).Patch();
         }
 
         /// <summary>
